@@ -904,4 +904,477 @@ namespace Licencing.ServiceReferenceGetStatus {
             }
         }
     }
+
+    /// <summary>
+    /// BaseInputInfo
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="BaseInputInfo", Namespace="http://Bralerio.Web.Serv.Info/")]
+    public class BaseInputInfo : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        [field: System.NonSerializedAttribute()]
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+
+    /// <summary>
+    /// AuthenticateInputInfo
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="AuthenticateInputInfo", Namespace="http://Bralerio.Web.Serv.Info/")]
+    public class AuthenticateInputInfo : BaseInputInfo {
+        
+        [System.Runtime.Serialization.OptionalField()]
+        private string AppIDField;
+        
+        [System.Runtime.Serialization.OptionalField()]
+        private string AppUSERIDField;
+        
+        [System.Runtime.Serialization.OptionalField()]
+        private string AppPASSWORDField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string AppID {
+            get {
+                return this.AppIDField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.AppIDField, value) != true)) {
+                    this.AppIDField = value;
+                    this.RaisePropertyChanged("AppID");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string AppUSERID {
+            get {
+                return this.AppUSERIDField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.AppUSERIDField, value) != true)) {
+                    this.AppUSERIDField = value;
+                    this.RaisePropertyChanged("AppUSERID");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
+        public string AppPASSWORD {
+            get {
+                return this.AppPASSWORDField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.AppPASSWORDField, value) != true)) {
+                    this.AppPASSWORDField = value;
+                    this.RaisePropertyChanged("AppPASSWORD");
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// VMPROAddonActiInputInfo
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="VMPROAddonActiInputInfo", Namespace="http://Bralerio.Web.Serv.Info/")]
+    public class VMPROAddonActiInputInfo : BaseInputInfo {
+        
+        [System.Runtime.Serialization.OptionalField()]
+        private string CustIDField;
+        
+        [System.Runtime.Serialization.OptionalField()]
+        private string ProdIDField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CustID {
+            get {
+                return this.CustIDField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CustIDField, value) != true)) {
+                    this.CustIDField = value;
+                    this.RaisePropertyChanged("CustID");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ProdID {
+            get {
+                return this.ProdIDField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ProdIDField, value) != true)) {
+                    this.ProdIDField = value;
+                    this.RaisePropertyChanged("ProdID");
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// VMPROAddonActiResponseInfo
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="VMPROAddonActiResponseInfo", Namespace="http://Bralerio.Web.Serv.Info/")]
+    public class VMPROAddonActiResponseInfo : BaseInputInfo {
+        
+        [System.Runtime.Serialization.OptionalField()]
+        private string ExpDateField;
+        
+        [System.Runtime.Serialization.OptionalField()]
+        private string StatusField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ExpDate {
+            get {
+                return this.ExpDateField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ExpDateField, value) != true)) {
+                    this.ExpDateField = value;
+                    this.RaisePropertyChanged("ExpDate");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Status {
+            get {
+                return this.StatusField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.StatusField, value) != true)) {
+                    this.StatusField = value;
+                    this.RaisePropertyChanged("Status");
+                }
+            }
+        }
+    }
+
+    public class AddModuInputInfo { }
+    public class AddModuResponseInfo { }
+    public class AddOnDataInputInfo { }
+    public class AddOnDetaResponceInfo { }
+    public class AddPaymInputInfo { }
+    public class AddPaymResponceInfo { }
+    public class AppMenuRightsInputInfo { }
+    public class AppMenuRightsResponseInfo { }
+    public class ApplePurcConfInputInfo { }
+    public class ApplePurcConfResponseInfo { }
+    public class ApplePurcInputInfo { }
+    public class ApplePurcProdListResponseInfo { }
+    public class AppointmenInputInfo { }
+    public class AppointmenResponseInfo { }
+    public class AppsLoginInputInfo { }
+    public class AppsLoginResponceInfo { }
+    public class BAAUMInputInfo { }
+    public class BAAUMResponceInfo { }
+    public class BankListResponceInfo { }
+    public class BranchValidateInputInfo { }
+    public class BranchValidateResponseInfo { }
+    public class BreaDetaResponseInfo { }
+    public class BreachDetaResponceInfo { }
+    public class CYRAVANCustMobiInfo { }
+    public class CYRAVANCustRegiInfo { }
+    public class CYRAVANCustomerInfo { }
+    public class CYRAVANCustomerProfileResponseInfo { }
+    public class CYRAVANCustomerResponseInfo { }
+    public class ChannelLibraryResponceInfo { }
+    public class ChannelLibrarytInputInfo { }
+    public class CheqStatusInputInfo { }
+    public class CheqStatusResponseInfo { }
+    public class ChequeClearEstInputInfo { }
+    public class ChequeEntryInputInfo { }
+    public class ChequeEntryResponceInfo { }
+    public class ComboDataListInfoInputInfo { }
+    public class ComboDataListInfoResponceInfo { }
+    public class ComboDataListInputInfo { }
+    public class ComboDataListResponceInfo { }
+    public class CompInvoMastInputInfo { }
+    public class CompInvoMastResponseInfo { }
+    public class CompInvoReportInputInfo { }
+    public class CompInvoReportResponceInfo { }
+    public class CompInvoiceInputInfo { }
+    public class CompInvoiceResponseInfo { }
+    public class CompliInputInfo { }
+    public class CompliRespInfo { }
+    public class CoolingPeriodResponceInfo { }
+    public class CreateCustProfileInputInfo { }
+    public class CreateCustProfileResponceInfo { }
+    public class CreateInvoCredNoteInputInfo { }
+    public class CreateInvoCredNoteRespInfo { }
+    public class CreateOrderProcInvoiceInputInfo { }
+    public class CreateOrderProcInvoiceResponseInfo { }
+    public class CusDetailsInputInfo { }
+    public class CusDetailsResponseInfo { }
+    public class CustAllInfoBYCustIDInputInfo { }
+    public class CustMISInfoInputInfo { }
+    public class CustMergInputInfo { }
+    public class CustMergResponceInfo { }
+    public class CustMergUpdateInputInfo { }
+    public class CustMergUpdateResponceInfo { }
+    public class CustMobiInfo { }
+    public class CustMobileInputInfo { }
+    public class CustPartInputInfo { }
+    public class CustPartResponseInfo { }
+    public class CustProdConsumeInputInfo { }
+    public class CustProdConsumeResponceInfo { }
+    public class CustProdDetailsInputInfo { }
+    public class CustProdDetailsResponceInfo { }
+    public class CustProdInputInfo { }
+    public class CustProdResponceInfo { }
+    public class CustSubcDetaInputInfo { }
+    public class CustSubcDetaResponceInfo { }
+    public class CustUpdateProfileInputInfo { }
+    public class CustUpdateProfileResponseInfo { }
+    public class CustomerInputInfo { }
+    public class CustomerResponseInfo { }
+    public class CustomerWarrantyInputInfo { }
+    public class CustomerWarrantyResponseInfo { }
+    public class DealerLeadsInputInfo { }
+    public class DealerLeadsResponceInfo { }
+    public class DeviInputInfo { }
+    public class DeviResponseInfo { }
+    public class DirectConsumptionInputInfo { }
+    public class DirectConsumptionResponceInfo { }
+    public class DirectOrderListInputInfo { }
+    public class DirectOrderListResponcesInfo { }
+    public class DirectSMSInputInfo { }
+    public class DirectSMSResponseInfo { }
+    public class DirectSendSMSInputInfo { }
+    public class DiscrepancyMailInputInfo { }
+    public class DiscrepancyMailResponceInfo { }
+    public class DownloadInvoiceInputInfo { }
+    public class DownloadInvoiceResponceInfo { }
+    public class DownloadReportInputInfo { }
+    public class DownloadReportResponceInfo { }
+    public class EMIDetailsResponceInfo { }
+    public class EMIInputInfo { }
+    public class EmailDraftInputInfo { }
+    public class EmailInputInfo { }
+    public class EmailResponseInfo { }
+    public class EmaildraftTranRespInfo { }
+    public class EstDateResponceInfo { }
+    public class GetCityDivisionBranchResponceInfo { }
+    public class GetEmailMastDetaInputInfo { }
+    public class GetEmailMastDetaRespInfo { }
+    public class GetMessLibrInputInfo { }
+    public class GetMessLibrResponseInfo { }
+    public class GoogProdListResponseInfo { }
+    public class GoogPurcConfInputInfo { }
+    public class GoogPurcConfResponseInfo { }
+    public class GoogPurcInitInputInfo { }
+    public class GoogPurcInitResponseInfo { }
+    public class GooglePurchLogInputInfo { }
+    public class GooglePurchLogResponseInfo { }
+    public class IFAPriceDetaInputInfo { }
+    public class IFAPriceDetaResponceInfo { }
+    public class IFSCResponceInfo { }
+    public class InvoCancelInputInfo { }
+    public class InvoCancelResponseInfo { }
+    public class InvoiceByteArrInputInfo { }
+    public class InvoiceByteArrRespInfo { }
+    public class LastExecInputInfo { }
+    public class LoginPackInputInfo { }
+    public class LoginPackResponceInfo { }
+    public class LoginPackSubsExtendInputInfo { }
+    public class LoginPackSubsExtendResponceInfo { }
+    public class MMGCancellationInputInfo { }
+    public class MMGCancellationResponseInfo { }
+    public class MMGCustProfileResponseInfo { }
+    public class MMGCustomerInputInfo { }
+    public class MMGCustomerResponseInfo { }
+    public class MMGGoogleInputInfo { }
+    public class MMGGoogleResponseInfo { }
+    public class MMGLeadsInputInfo { }
+    public class MMGLeadsResponseInfo { }
+    public class MMGMobiRequInputInfo { }
+    public class MMGMobiRequResponseInfo { }
+    public class MMGPurchasConsumeInputInfo { }
+    public class MMGPurchasConsumeResponseInfo { }
+    public class MMGSubsUpdateInputInfo { }
+    public class MMGSubsUpdateResponseInfo { }
+    public class MMGVALDCustomerInputInfo { }
+    public class MMGVALDCustomerResponseInfo { }
+    public class MMGWPurchasMailInputInfo { }
+    public class MMGWPurchasMailResponseInfo { }
+    public class MMHICNewCustRegiInputInfo { }
+    public class MMHRegistrationDataResponceInfo { }
+    public class MMHealthReconsulationInputInfo { }
+    public class MMHealthReconsulationResponseInfo { }
+    public class MMUProdResponceInfo { }
+    public class MMUProductInputInfo { }
+    public class MMUProductInputInfodeta { }
+    public class MMUpgradeProductResponceInfo { }
+    public class MSInvoCancInputInfo { }
+    public class MSInvoCancResponcesInfo { }
+    public class MagicAppCustInfoResponceInfo { }
+    public class MagicAppCustInputInfo { }
+    public class MagicGyanCustInputInfo { }
+    public class MagicGyanNewPurchaseInputInfo { }
+    public class MagicGyanNewPurchaseResponseInfo { }
+    public class MagicGyanRegDataResponceInfo { }
+    public class MagicGyanSubcExtendInputInfo { }
+    public class MagicGyanSubcUpdateExpiResponcesInfo { }
+    public class MagicGyanWebRegDataResponceInfo { }
+    public class MailInputInfo { }
+    public class MailResponseInfo { }
+    public class MakeDebitEntryInputInfo { }
+    public class MakeDebitEntryResponceInfo { }
+    public class MandateInputInfo { }
+    public class MandateResponceInfo { }
+    public class MastPartLogDetaInputInfo { }
+    public class MastPartLogResponceInfo { }
+    public class MastloginDetaInputInfo { }
+    public class MastloginDetaResponceInfo { }
+    public class MergeDataInputInfo { }
+    public class MergeDataResponceInfo { }
+    public class MobileMagicInfo { }
+    public class MobileMagicMASDataInputInfo { }
+    public class MobileMagicMASDataResponcesInfo { }
+    public class MobileMagicMASUpdateInputInfo { }
+    public class MobileMagicMASUpdateResponcesInfo { }
+    public class MobileMagicSaveUMPinMastInputInfo { }
+    public class MobileMagicSaveUMPinMastResponcesInfo { }
+    public class MobilityRegDataResponceInfo { }
+    public class NewCustomerInputInfo { }
+    public class NewCustomerResponceInfo { }
+    public class OSLISTInputInfo { }
+    public class OSLISTResponseInfo { }
+    public class OTPInfo { }
+    public class OTPResponseInfo { }
+    public class OrdFillLiceInfo { }
+    public class OrdFillPaymInputInfo { }
+    public class OrdFillProcDeta { }
+    public class OrdFillProcMast { }
+    public class OrdFillProcessResponseInfo { }
+    public class OrderFillInvoInfoResponceInfo { }
+    public class OutstandingInvoiceInputInfo { }
+    public class OutstandingInvoiceResponceInfo { }
+    public class POChallanInputInfo { }
+    public class POChallanResponseInfo { }
+    public class PROMOCODEInputInfo { }
+    public class PROMOCODEResponseInfo { }
+    public class PaymModeDetailsInputInfo { }
+    public class PaymModeDetailsResponseInfo { }
+    public class PinRegiDetaResponseInfo { }
+    public class PlanDetailsInputInfo { }
+    public class PlanDetailsResponceInfo { }
+    public class PriceDetaInputInfo { }
+    public class PriceDetaResponceInfo { }
+    public class ProdMissingInputInfo { }
+    public class ProdMissingResponseInfo { }
+    public class ProductListResponceInfo { }
+    public class PromoCodeDetailResponceInfo { }
+    public class PromoCodeGeneInpuInfo { }
+    public class PromoCodeGeneResponceInfo { }
+    public class PromoCodeStatusInputInfo { }
+    public class PromoCodeStatusResponceInfo { }
+    public class PromoInvoiceDetailsInputInfo { }
+    public class PromoInvoiceDetailsResponceInfo { }
+    public class PurchaseInfo { }
+    public class RMNRequInputInfo { }
+    public class RMNRequResponseInfo { }
+    public class RegDataInputInfo { }
+    public class RegiCompSyncInputInfo { }
+    public class RegiCompSyncResponseInfo { }
+    public class RemoveModuResponseinfo { }
+    public class RemoveModuleInputinfo { }
+    public class RenewSubsResponseinfo { }
+    public class RequTransSubsInputInfo { }
+    public class SIMSInvoiceInputInfo { }
+    public class SIMSInvoiceResponcesInfo { }
+    public class SIMSMMGCustProfileInputInfo { }
+    public class SIMSMMGCustProfileResponcesInfo { }
+    public class SMSDetaLogResponceInfo { }
+    public class SMSInputInfo { }
+    public class SMSOTPInputInfo { }
+    public class SMSOTPResponceInfo { }
+    public class SMSResponseInfo { }
+    public class SMSStatusInputInfo { }
+    public class SMSStatusResponceInfo { }
+    public class SOTSInputInfo { }
+    public class SOTSSAVEResponseInfo { }
+    public class SalesContactInputInfo { }
+    public class SalesContactResponseInfo { }
+    public class SaveCustomerInputInfo { }
+    public class SaveCustomerResponceInfo { }
+    public class ShippingAddressInputInfo { }
+    public class ShippingAddressResponceInfo { }
+    public class StockInputInfo { }
+    public class StockResponceInfo { }
+    public class SubsActiveDeviceInputInfo { }
+    public class SubsActiveDeviceResponseInfo { }
+    public class SubsUpdateInputInfo { }
+    public class SubsUpdateResponseInfo { }
+    public class SupportContInputInfo { }
+    public class SupportContRespInfo { }
+    public class TMRegiInputInfo { }
+    public class TMRegiResponseInfo { }
+    public class TMSubcUpdateExpiInputInfo { }
+    public class TMSubcUpdateExpiResponcesInfo { }
+    public class UMDeviMastResponseInfo { }
+    public class UMPinCustIDInputInfo { }
+    public class UPDTExecVerifResponseInfo { }
+    public class UPDTMagicsalesPasswordInputInfo { }
+    public class UPDTMagicsalesPasswordResponseInfo { }
+    public class UpdaJobLastcapdateInputInfo { }
+    public class UpdaJobLastcapdateRespInfo { }
+    public class UpdateExpDateOnserverResponceInfo { }
+    public class UpdateMMGDeviceDetaInputInfo { }
+    public class UpdateMMGDeviceDetaResponseInfo { }
+    public class UpdateMobiRequInputInfo { }
+    public class UpdateMobiResponcesInfo { }
+    public class UpdateWallTranInputInfo { }
+    public class UpdateWallTranRespInfo { }
+    public class UpgradePC2SPInputInfo { }
+    public class UpgradePC2SPResponcesInfo { }
+    public class UpgradeSubsInputInfo { }
+    public class UpgradeSubsResponceinfo { }
+    public class VALDForgotPassInputInfo { }
+    public class VALDForgotPassResponseInfo { }
+    public class VALDMobiRequInputInfo { }
+    public class VALDMobiRequResponcesInfo { }
+    public class VALRegiMobiDetaResponseInfo { }
+    public class VMProActiReportInputInfo { }
+    public class VMProActiReportResponceInfo { }
+    public class VMProActiResponceInfo { }
+    public class VmProActInputInfo { }
+    public class WMCommInputInfo { }
+    public class WMCommResponceInfo { }
+    public class WMCustSearchInputInfo { }
+    public class WMCustSearchResponceInfo { }
+    public class WMInvoiceInputInfo { }
+    public class WMInvoiceResponceInfo { }
+    public class WMMobilityModuleDetaInputInfo { }
+    public class WMMobilityModuleDetaResponceInfo { }
+    public class WMProformaInvoiceInputInfo { }
+    public class WMProformaInvoiceResponceInfo { }
+    public class WMPromApprStatusInputInfo { }
+    public class WMPromApprStatusResponceInfo { }
+    public class WalletBalanceInputInfo { }
+    public class WalletBalanceMobiInputInfo { }
+    public class WalletBalanceResponceInfo { }
+    public class WalletBalanceResponseInfo { }
+    public class eCRMobiCustomerInfo { }
+    public class eCRMobiCustomerResponseInfo { }
+    public class eCRMobiCustomerSubsInfo { }
+    public class valsalecodeInputInfo { }
+    public class valsalecodeRespInfo { }
 }
