@@ -7,6 +7,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
+using Licencing.ServiceReferenceGetStatus;
 using Mono.Data.Sqlite;
 using NUnit.Framework;
 
@@ -74,6 +75,8 @@ namespace Licencing.Tests
             Assert.AreEqual("1002457", Field("txtCustomerId"));
             Assert.AreEqual("Ravi Sharma", Field("txtName"));
             Assert.AreEqual("14 Lake View Road", Field("txtAddress1"));
+            Assert.AreEqual("Second Floor", Field("txtAddress2"));
+            Assert.AreEqual("Near City Park", Field("txtAddress3"));
             Assert.AreEqual("Andheri East", Field("txtAddress4"));
             Assert.AreEqual("Mumbai", Field("txtState"));
             Assert.AreEqual("400069", Field("txtPinCode"));
@@ -106,6 +109,21 @@ namespace Licencing.Tests
             StringAssert.Contains("Commission Bill is not activated on your PC", ClickAndDismiss("button1_Click_1"));
             Assert.IsFalse(registration.registrationStatus);
             Assert.AreEqual("", Query("SELECT SettValu FROM UCInteSett WHERE SettCode = 9001"));
+        }
+
+        [Test]
+        public void LicenceCheckReadsTheStatusAndExpiryOfTheReply()
+        {
+            VMPROAddonActiInputInfo input = new VMPROAddonActiInputInfo();
+            input.CustID = "1002457";
+            input.ProdID = "378";
+            AuthenticateInputInfo authentication = new AuthenticateInputInfo();
+            authentication.AppID = "378";
+
+            VMPROAddonActiResponseInfo reply = new VMPSecurity().GetOnlineStatus(input, authentication);
+
+            Assert.AreEqual("0", reply.Status);
+            Assert.AreEqual("", reply.ExpDate);
         }
 
         [Test]
