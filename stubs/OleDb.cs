@@ -39,21 +39,14 @@ namespace System.Data.OleDb
     public class OleDbCommand
     {
         internal SqliteCommand command = new SqliteCommand();
-        private OleDbConnection connection;
 
         public OleDbConnection Connection
         {
-            get { return connection; }
-            set
-            {
-                connection = value;
-                command.Connection = value.connection;
-            }
+            set { command.Connection = value.connection; }
         }
 
         public string CommandText
         {
-            get { return command.CommandText; }
             set { command.CommandText = value; }
         }
 

@@ -97,7 +97,7 @@ namespace Licencing.Tests
         {
             File.Delete(databasePath);
 
-            Assert.Throws<TargetInvocationException>(() => Click("Registration_Load"));
+            Assert.Throws<TargetInvocationException>(() => RunHandler("Registration_Load"));
             Assert.IsFalse(File.Exists(databasePath));
         }
 
@@ -106,7 +106,7 @@ namespace Licencing.Tests
         {
             registration.Show();
 
-            StringAssert.Contains("Commission Bill is not activated on your PC", ClickAndDismiss("button1_Click_1"));
+            StringAssert.Contains("Commission Bill is not activated on your PC", RunHandlerAndDismiss("button1_Click_1"));
             Assert.IsFalse(registration.registrationStatus);
             Assert.AreEqual("", Query("SELECT SettValu FROM UCInteSett WHERE SettCode = 9001"));
         }
@@ -135,7 +135,7 @@ namespace Licencing.Tests
             {
                 registration.Show();
 
-                StringAssert.StartsWith("Internet connection is not active", ClickAndDismiss("button1_Click_1"));
+                StringAssert.StartsWith("Internet connection is not active", RunHandlerAndDismiss("button1_Click_1"));
             }
             finally
             {
@@ -155,7 +155,7 @@ namespace Licencing.Tests
             try
             {
                 // Mono's runtime fails every shell hand-off of a URL: reaching it is what can be seen here.
-                TargetInvocationException handOff = Assert.Throws<TargetInvocationException>(() => Click("button2_Click_1"));
+                TargetInvocationException handOff = Assert.Throws<TargetInvocationException>(() => RunHandler("button2_Click_1"));
                 Assert.IsInstanceOf<Win32Exception>(handOff.InnerException);
                 Assert.IsFalse(registration.registrationStatus);
             }
@@ -170,7 +170,7 @@ namespace Licencing.Tests
         {
             registration.Show();
 
-            Click("button3_Click_1");
+            RunHandler("button3_Click_1");
 
             Assert.IsFalse(registration.registrationStatus);
             Assert.IsTrue(registration.IsDisposed);
@@ -181,7 +181,7 @@ namespace Licencing.Tests
         {
             registration.Show();
 
-            Assert.IsNull(ClickAndDismiss("button4_Click"));
+            Assert.IsNull(RunHandlerAndDismiss("button4_Click"));
 
             DateTime expiry = StoredDate(9002);
             DateTime lastExecution = StoredDate(9003);
@@ -196,7 +196,7 @@ namespace Licencing.Tests
             StoreTrial(DateTime.Now.AddDays(-1), DateTime.Now.AddDays(-2));
             registration.Show();
 
-            StringAssert.Contains("Provisional Licence", ClickAndDismiss("button4_Click"));
+            StringAssert.Contains("Provisional Licence", RunHandlerAndDismiss("button4_Click"));
             Assert.IsFalse(registration.registrationStatus);
         }
 
@@ -206,7 +206,7 @@ namespace Licencing.Tests
             StoreTrial(DateTime.Now.AddDays(10), DateTime.Now.AddDays(1));
             registration.Show();
 
-            StringAssert.Contains("Provisional Licence", ClickAndDismiss("button4_Click"));
+            StringAssert.Contains("Provisional Licence", RunHandlerAndDismiss("button4_Click"));
             Assert.IsFalse(registration.registrationStatus);
         }
 
@@ -227,13 +227,13 @@ namespace Licencing.Tests
             return ((Control)typeof(Registration).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(registration)).Text;
         }
 
-        private void Click(string handler)
+        private void RunHandler(string handler)
         {
             typeof(Registration).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(registration, new object[] { null, EventArgs.Empty });
         }
 
         // Runs the handler and closes the message box that it shows, returning its text (null if none).
-        private string ClickAndDismiss(string handler)
+        private string RunHandlerAndDismiss(string handler)
         {
             Type messageBoxForm = typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic);
             string text = null;
@@ -254,7 +254,7 @@ namespace Licencing.Tests
             timer.Start();
             try
             {
-                Click(handler);
+                RunHandler(handler);
             }
             finally
             {
