@@ -259,6 +259,7 @@ namespace Licencing
                         olecmd.Parameters.AddWithValue("@SettValu", objsource.VBEncrypt("<ENCRYPTION_KEY>", txtCustomerId.Text + "-True"));
 
                         olecmd.ExecuteNonQuery();
+                        olecon.Close();
                         regStatus = true;
 
                         this.Close();
@@ -338,6 +339,7 @@ namespace Licencing
                         olecmd.Parameters.AddWithValue("@SettValu", objsource.VBEncrypt("<ENCRYPTION_KEY>", txtCustomerId.Text + "-True"));
 
                         olecmd.ExecuteNonQuery();
+                        olecon.Close();
                         regStatus = true;
                         this.Close();
                     }
@@ -441,6 +443,7 @@ namespace Licencing
             }
             finally
             {
+                olecon.Close();
                 olecon = null;
                 objClass = null;
 
@@ -672,6 +675,7 @@ namespace Licencing
                 secu = null;
                 objsource = null;
                 objClass = null;
+                olecon.Close();
                 olecon = null;
                 cmdBuilder = null;
                 odb = null;
