@@ -38,7 +38,6 @@ namespace Licencing
 
         private void Registration_Load(object sender, EventArgs e)
         {
-            DateTime datetime = DateTime.MinValue;
             try
             {
                 CustDetails();
